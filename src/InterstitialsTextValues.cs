@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/// <summary>
+/// Static texts for video advert dialogs, shown as titles or messages in message boxes.
+/// </summary>
+public class InterstitialsTextValues {
+
+	public static string VideoAdvert = "Video Advert";
+	public static string NoContentAvailable = "No Content Available";
+	public static string AnErrorHasOccurred = "An Error Has Occurred";
+}

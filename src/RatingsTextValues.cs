@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/// <summary>
+/// Static texts for the rate-this-app prompt sequence.
+/// </summary>
+public class RatingsTextValues {
+
+	public static string RateThisApp = "Rate This App";
+	public static string AreYouEnjoyingThisApp = "Are You Enjoying This App?";
+	public static string WouldYouLikeToRateThisApp = "Would You Like To Rate This App?";
+}
