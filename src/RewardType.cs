@@ -1,0 +1,9 @@
+/// <summary>
+/// What a rewarded video pays out; none while no reward is pending.
+/// </summary>
+public enum RewardType
+{
+	none,
+	Coins,
+	Gems
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// A cell of the track, handed to the tile choosers.
+/// </summary>
+public struct stCell
+{
+}
