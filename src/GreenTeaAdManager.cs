@@ -96,10 +96,10 @@ public class GreenTeaAdManager : MonoBehaviour {//android
 			// Clear the type after paying out so a repeated completion event does not pay twice.
 			type = RewardType.none;
 		}else if(value == "incentivized_result_incomplete"){
-			if(type != RewardType.none && AVMsgBox.IsShowingDialog()){
+			if(type != RewardType.none && !AVMsgBox.IsShowingDialog()){
 				AVMsgBox.Show("Ad failed", "Advert failed to load or was skiped", AVMsgBoxType.OK);
 			}else if(UpdateCallBack != null){
-				UpdateCallBack(true);
+				UpdateCallBack(false);
 				UpdateCallBack = null;
 			}
 		}

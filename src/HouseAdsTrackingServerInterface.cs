@@ -33,7 +33,7 @@ public class HouseAdsTrackingServerInterface : Singleton<HouseAdsTrackingServerI
         public string slotRef;
     }
 
-    private delegate void SendingDataResponce(bool success);
+    private delegate void SendingDataResponce(bool success, int sentCount);
 
     private List<AdTrackingDataContainer> impressionsData = new List<AdTrackingDataContainer>();
     private List<AdTrackingDataContainer> clicksData = new List<AdTrackingDataContainer>();
@@ -110,13 +110,13 @@ public class HouseAdsTrackingServerInterface : Singleton<HouseAdsTrackingServerI
         }
     }
 
-    void ImpressionsResponce(bool success)
+    void ImpressionsResponce(bool success, int sentCount)
     {
         if (success)
         {
-            // Records are cleared only after a successful upload, so failed uploads keep them for
-            // a later SendData.
-            impressionsData.Clear();
+            // Only the records that were sent are cleared, and only after a successful upload, so
+            // failed uploads and records added meanwhile stay for a later SendData.
+            impressionsData.RemoveRange(0, sentCount);
             sendingImpressionsAttempt = 0;
             sendingImpressionDataStatus = false;
         }
@@ -138,11 +138,11 @@ public class HouseAdsTrackingServerInterface : Singleton<HouseAdsTrackingServerI
         }
     }
 
-    void ClicksResponce(bool success)
+    void ClicksResponce(bool success, int sentCount)
     {
         if (success)
         {
-            clicksData.Clear();
+            clicksData.RemoveRange(0, sentCount);
             sendingClicksAttempt = 0;
             sendingClickDataStatus = false;
         }
@@ -169,6 +169,7 @@ public class HouseAdsTrackingServerInterface : Singleton<HouseAdsTrackingServerI
 
         WWWForm sendData = new WWWForm();
         sendData.AddField("i", androidAppID);
+        int sentCount = dataList.Count;
 
         foreach (var data in dataList)
         {
@@ -188,6 +189,6 @@ public class HouseAdsTrackingServerInterface : Singleton<HouseAdsTrackingServerI
         // Any error reported by WWW counts as a failed upload.
         bool success = string.IsNullOrEmpty(request.error);
 
-        response(success);
+        response(success, sentCount);
 	}
 }

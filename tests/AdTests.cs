@@ -65,22 +65,20 @@ public class AdTests
 	public void IncompleteVideoPaysNothing()
 	{
 		int coins = SaveData.Coins;
-		bool called = false;
+		bool? called = null;
 		GreenTeaAdManager.type = RewardType.Coins;
 		GreenTeaAdManager.UpdateCallBack = success => called = success;
 
-		GreenTeaAdManager.VideoShown("incentivized_result_incomplete", "default");
-
-		Assert.True(called);
-		Assert.Null(GreenTeaAdManager.UpdateCallBack);
-
-		called = false;
-		GreenTeaAdManager.UpdateCallBack = success => called = true;
-		AVMsgBox.Show("Other", "box", AVMsgBoxType.YES_NO);
 		string log = Log.Capture(() => GreenTeaAdManager.VideoShown("incentivized_result_incomplete", "default"));
 
 		Assert.Contains("[Ad failed]", log);
+		Assert.Null(called);
+
+		AVMsgBox.Show("Other", "box", AVMsgBoxType.YES_NO);
+		GreenTeaAdManager.VideoShown("incentivized_result_incomplete", "default");
+
 		Assert.False(called);
+		Assert.Null(GreenTeaAdManager.UpdateCallBack);
 		Assert.Equal(coins, SaveData.Coins);
 		AVMsgBox.Answer(AVMsgBoxResponse.OK);
 		GreenTeaAdManager.type = RewardType.none;
