@@ -16,8 +16,8 @@ public class AVNotificationsManagerAndroid : AVNotificationsManager {
 	public override void SetNotificationRepeating (int notificationID, DateTime when, int repeatWhen, string title, string contents)
 	{
 		// repeatWhen is in hours and is passed on in seconds: 24 gives 86400.
-		int s = (int) Mathf.RoundToInt(repeatWhen * 60 * 60);
-		AVAndroidInterface.Notification.StartNotificationRepeating(notificationID, (int)GetTime(when), s, title, contents);
+		int repeatSeconds = Mathf.RoundToInt(repeatWhen * 60 * 60);
+		AVAndroidInterface.Notification.StartNotificationRepeating(notificationID, (int)GetTime(when), repeatSeconds, title, contents);
 	}
 	
 	private double GetTime(DateTime when)

@@ -164,8 +164,7 @@ public class HouseAdsTrackingServerInterface : Singleton<HouseAdsTrackingServerI
 
     IEnumerator IeSendData(string url, bool sendingStatus, List<AdTrackingDataContainer> dataList, SendingDataResponce response)
 	{
-        TimeSpan elapsedTime = DateTime.Now - Epoch;
-        double now = elapsedTime.TotalSeconds;
+        double now = (DateTime.Now - Epoch).TotalSeconds;
 
         WWWForm sendData = new WWWForm();
         sendData.AddField("i", androidAppID);
